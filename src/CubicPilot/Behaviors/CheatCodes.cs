@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace CubicPilot.Behaviors
+{
+    public class CheatCodes : MonoBehaviour
+    {
+
+        void Update()
+        {
+        }
+    }
+}
