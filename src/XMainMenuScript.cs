@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine.UI; // include the User Interface namespace to be able to use the legacy Text class
-using PathFinding;
 
 
 
