@@ -290,10 +290,9 @@ public class XMainMenuScript : MonoBehaviour {
 		// These fields are read after XUpdateMainPanel has run, so the main panel's texts never
 		// depend on them; XNewGame and XUpdateLoadGameCanvas later rely on the values loaded here.
 		XSaveGameStartingState = PlayerPrefs.GetString("XSaveGameStartingState");
-		// PlayerPrefs.GetString returns an empty string when the key is missing or was stored with
-		// another type, so on first run this replaces the field's "1000" initializer with an empty
-		// string.
-		XPlayerCash = PlayerPrefs.GetString("XPlayerCash");
+		// Cash is saved as a float; a missing key reads 0, so on first run this replaces the field's
+		// "1000" initializer with "0".
+		XPlayerCash = PlayerPrefs.GetFloat("XPlayerCash").ToString();
 		XSaveGameXP = PlayerPrefs.GetString("XSaveGameXP");
 		XSaveGameHackerLevel = PlayerPrefs.GetString("XSaveGameHackerLevel");
 		XOptionsMusicOnOff = PlayerPrefs.GetString("XOptionsMusicOnOff");
@@ -392,9 +391,7 @@ public class XMainMenuScript : MonoBehaviour {
 		
 		PlayerPrefs.SetString("XOptionsMusicOnOff", "ON");
 		
-		// Cash is stored here with SetFloat, while Start reads the same key with GetString;
-		// PlayerPrefs keeps one type per key, so a string read of this key returns the empty
-		// default.
+		// Cash is stored as a float; Start reads it back with GetFloat into its string field.
 		PlayerPrefs.SetFloat("XPlayerCash", 1000);
 		
 		PlayerPrefs.SetInt("XMission1Accepted", 0); 
@@ -1013,7 +1010,7 @@ public class XMainMenuScript : MonoBehaviour {
 
 	/// <summary>
 	/// Shows the profile values loaded in Start. An empty stored value shows as nothing between the
-	/// label and its unit, for example "MONEY :  $".
+	/// label and its unit, for example "EXPERIENCE :  XP".
 	/// </summary>
 	public void XUpdateLoadGameCanvas () {
 		

@@ -459,9 +459,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "平均";
     XSelectedCountryInternetSpeed = "极好的";
-    // The text target is XLocationDescription1's child, while the panel activated above is
-    // XLocationDescription2. This holds for every handler from 2 to 50.
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  81 Million\n\n安全级别 :  " +
+    XLocationDescription2.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  81 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -476,7 +474,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "平均";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  95 Million\n\n安全级别 :  " +
+    XLocationDescription3.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  95 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -491,7 +489,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  512 Million\n\n安全级别 :  " +
+    XLocationDescription4.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  512 Million\n\n安全级别 :  " +
    XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -506,7 +504,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  151 Million\n\n安全级别 :  " +
+    XLocationDescription5.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  151 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -521,7 +519,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  254 Million\n\n安全级别 :  " +
+    XLocationDescription6.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  254 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -536,7 +534,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "高";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  2218 Million\n\n安全级别 :  " +
+    XLocationDescription7.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  2218 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -551,7 +549,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "良好";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  76 Million\n\n安全级别 :  " +
+    XLocationDescription8.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  76 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -566,7 +564,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  40 Million\n\n安全级别 :  " +
+    XLocationDescription9.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  40 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -581,7 +579,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  1633 Million\n\n安全级别 :  " +
+    XLocationDescription10.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  1633 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -596,7 +594,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "贫乏";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  224 Million\n\n安全级别 :  " +
+    XLocationDescription11.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  224 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -611,7 +609,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "平均";
     XSelectedCountryInternetSpeed = "良好";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  33 Million\n\n安全级别 :  " +
+    XLocationDescription12.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  33 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -626,7 +624,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "非常 低";
     XSelectedCountryInternetSpeed = "BAD";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  9 Million\n\n安全级别 :  " +
+    XLocationDescription13.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  9 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -641,7 +639,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "高";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  187 Million\n\n安全级别 :  " +
+    XLocationDescription14.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  187 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -656,14 +654,13 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "非常非常";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  56 Million\n\n安全级别 :  " +
+    XLocationDescription15.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  56 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
   public void XLocationButton16Pressed()
   {
-    // This destination string differs from the one XSelectLocation16 saves.
-    XTempDestination = "印尼";
+    XTempDestination = "印度尼西亚";
 
     XHideLocationButtons();
 
@@ -672,7 +669,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "平均";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  323 Million\n\n安全级别 :  " +
+    XLocationDescription16.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  323 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -687,7 +684,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "高";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  77 Million\n\n安全级别 :  " +
+    XLocationDescription17.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  77 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -704,7 +701,7 @@ public class XMapController : MonoBehaviour
     XSelectedCountryInternetSpeed = "良好";
     // This device count is the literal text "50 000" with no "Million" suffix, unlike the other
     // entries.
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  50 000 \n\n安全级别 :  " +
+    XLocationDescription18.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  50 000 \n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -719,7 +716,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "良好";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  52 Million\n\n安全级别 :  " +
+    XLocationDescription19.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  52 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -734,7 +731,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "贫乏";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  19 Million\n\n安全级别 :  " +
+    XLocationDescription20.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  19 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -749,7 +746,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "平均";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  60 Million\n\n安全级别 :  " +
+    XLocationDescription21.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  60 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -764,7 +761,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "贫乏";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  41 Million\n\n安全级别 :  " +
+    XLocationDescription22.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  41 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -779,7 +776,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "良好";
     XSelectedCountryInternetSpeed = "良好";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  8 Million\n\n安全级别 :  " +
+    XLocationDescription23.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  8 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -794,7 +791,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "良好";
     XSelectedCountryInternetSpeed = "良好";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  14 Million\n\n安全级别 :  " +
+    XLocationDescription24.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  14 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -809,7 +806,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "良好";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  9 Million\n\n安全级别 :  " +
+    XLocationDescription25.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  9 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -824,7 +821,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "非常 低";
     XSelectedCountryInternetSpeed = "贫乏";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  3 Million\n\n安全级别 :  " +
+    XLocationDescription26.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  3 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -839,7 +836,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  62 Million\n\n安全级别 :  " +
+    XLocationDescription27.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  62 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -854,7 +851,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "平均";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  110 Million\n\n安全级别 :  " +
+    XLocationDescription28.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  110 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -869,7 +866,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "非常 良好";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  7 Million\n\n安全级别 :  " +
+    XLocationDescription29.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  7 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -884,7 +881,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  48 Million\n\n安全级别 :  " +
+    XLocationDescription30.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  48 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -899,7 +896,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "平均";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  21 Million\n\n安全级别 :  " +
+    XLocationDescription31.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  21 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -914,7 +911,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "良好";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  66 Million\n\n安全级别 :  " +
+    XLocationDescription32.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  66 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -929,7 +926,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "贫乏";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  15 Million\n\n安全级别 :  " +
+    XLocationDescription33.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  15 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -944,7 +941,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "非常 低";
     XSelectedCountryInternetSpeed = "贫乏";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  6 Million\n\n安全级别 :  " +
+    XLocationDescription34.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  6 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -959,7 +956,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "非常 低";
     XSelectedCountryInternetSpeed = "非常 贫乏";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  5 Million\n\n安全级别 :  " +
+    XLocationDescription35.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  5 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -975,7 +972,7 @@ public class XMapController : MonoBehaviour
     XSelectedCountrySecLevel = "高";
     XSelectedCountryInternetSpeed = "贫乏";
     // The count here is fractional: "0.6 Million".
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  0.6 Million\n\n安全级别 :  " +
+    XLocationDescription36.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  0.6 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -990,7 +987,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "平均";
     XSelectedCountryInternetSpeed = "良好";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  42 Million\n\n安全级别 :  " +
+    XLocationDescription37.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  42 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1005,7 +1002,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "非常 贫乏";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  6 Million\n\n安全级别 :  " +
+    XLocationDescription38.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  6 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1020,7 +1017,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "非常非常";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  186 Million\n\n安全级别 :  " +
+    XLocationDescription39.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  186 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1035,7 +1032,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  141 Million\n\n安全级别 :  " +
+    XLocationDescription40.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  141 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1050,7 +1047,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "非常 低";
     XSelectedCountryInternetSpeed = "非常 贫乏";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  111 Million\n\n安全级别 :  " +
+    XLocationDescription41.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  111 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1065,7 +1062,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "贫乏";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  41 Million\n\n安全级别 :  " +
+    XLocationDescription42.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  41 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1080,7 +1077,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "平均";
     XSelectedCountryInternetSpeed = "贫乏";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  31 Million\n\n安全级别 :  " +
+    XLocationDescription43.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  31 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1095,7 +1092,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "良好";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  69 Million\n\n安全级别 :  " +
+    XLocationDescription44.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  69 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1110,7 +1107,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "良好";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  73 Million\n\n安全级别 :  " +
+    XLocationDescription45.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  73 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1125,7 +1122,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "低";
     XSelectedCountryInternetSpeed = "平均";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  13 Million\n\n安全级别 :  " +
+    XLocationDescription46.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  13 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1140,7 +1137,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "非常非常";
     XSelectedCountryInternetSpeed = "极好的";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  92 Million\n\n安全级别 :  " +
+    XLocationDescription47.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  92 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1155,7 +1152,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "良好";
     XSelectedCountryInternetSpeed = "良好";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  55 Million\n\n安全级别 :  " +
+    XLocationDescription48.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  55 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1170,7 +1167,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "良好";
     XSelectedCountryInternetSpeed = "良好";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  47 Million\n\n安全级别 :  " +
+    XLocationDescription49.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  47 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1185,7 +1182,7 @@ public class XMapController : MonoBehaviour
 
     XSelectedCountrySecLevel = "平均";
     XSelectedCountryInternetSpeed = "良好";
-    XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  89 Million\n\n安全级别 :  " +
+    XLocationDescription50.transform.GetChild(0).GetComponent<Text>().text = "\n设备总数 :  89 Million\n\n安全级别 :  " +
   XSelectedCountrySecLevel + "\n\n互联网速度 :  " + XSelectedCountryInternetSpeed;
   }
 
@@ -1346,9 +1343,6 @@ public class XMapController : MonoBehaviour
 
   public void XSelectLocation16()
   {
-    // The name saved here is a different string from the XTempDestination used by
-    // XLocationButton16Pressed. Anything that compares saved locations against destinations will
-    // treat the two as different countries.
     XCurrentLocation = "印度尼西亚";
     PlayerPrefs.SetString("XCurrentLocation", XCurrentLocation);
     XAreYouSure();

@@ -50,30 +50,30 @@ public class XMenuControl : MonoBehaviour {
 			if (Xtitle == "START NEW GAME") {XMenuTitle.GetComponent<Text>().text = "O P T I O N S";}
 			if (Xtitle == "O P T I O N S") {XMenuTitle.GetComponent<Text>().text = "C R E D I T S";}
 			if (Xtitle == "C R E D I T S") {XMenuTitle.GetComponent<Text>().text = " Q U I T ";}
-			if (Xtitle == " Q U I T ") {XMenuTitle.GetComponent<Text>().text = "开始新游戏";}
+			if (Xtitle == " Q U I T ") {XMenuTitle.GetComponent<Text>().text = "START NEW GAME";}
 		}
 
-		if (Xtitle == "A U D I O") {XMenuTitle.GetComponent<Text>().text = "图像";}
+		if (Xtitle == "A U D I O") {XMenuTitle.GetComponent<Text>().text = "GRAPHICS";}
 
-		if (Xtitle == "GRAPHICS") {XMenuTitle.GetComponent<Text>().text = "返回";XMenuLevel2 = "options"; }
+		if (Xtitle == "GRAPHICS") {XMenuTitle.GetComponent<Text>().text = "B A C K";XMenuLevel2 = "options"; }
 
 		if (Xtitle == "B A C K") {
 			if ( XMenuLevel2 == "options") {XMenuTitle.GetComponent<Text>().text = "A U D I O";}
-			if ( XMenuLevel2 == "audio") {if ( XOMusic == 1) {XMenuTitle.GetComponent<Text>().text = "音乐 : ON";};if ( XOMusic == 2) {XMenuTitle.GetComponent<Text>().text = "音乐 : OFF";};}
-			if ( XMenuLevel2 == "graphics") {if ( XOGraphics == 1) {XMenuTitle.GetComponent<Text>().text = "高品质";};if ( XOGraphics == 2) {XMenuTitle.GetComponent<Text>().text = "低品质";};}
+			if ( XMenuLevel2 == "audio") {if ( XOMusic == 1) {XMenuTitle.GetComponent<Text>().text = "MUSIC : ON";};if ( XOMusic == 2) {XMenuTitle.GetComponent<Text>().text = "MUSIC : OFF";};}
+			if ( XMenuLevel2 == "graphics") {if ( XOGraphics == 1) {XMenuTitle.GetComponent<Text>().text = "HIGH QUALITY";};if ( XOGraphics == 2) {XMenuTitle.GetComponent<Text>().text = "LOW QUALITY";};}
 		}
 
-		if ((Xtitle == "SOUND FX : ON") | (Xtitle == "SOUND FX : OFF")) {XMenuTitle.GetComponent<Text>().text = "返回";XMenuLevel2 = "audio";}
+		if ((Xtitle == "SOUND FX : ON") | (Xtitle == "SOUND FX : OFF")) {XMenuTitle.GetComponent<Text>().text = "B A C K";XMenuLevel2 = "audio";}
 
-		if ((Xtitle == "MUSIC : OFF") | (Xtitle == "MUSIC : ON")) {if ( XOSound == 1) {XMenuTitle.GetComponent<Text>().text = "声音 : ON";};if ( XOSound == 2) {XMenuTitle.GetComponent<Text>().text = "声音 : OFF";};XMenuLevel2 = "audio";}
+		if ((Xtitle == "MUSIC : OFF") | (Xtitle == "MUSIC : ON")) {if ( XOSound == 1) {XMenuTitle.GetComponent<Text>().text = "SOUND FX : ON";};if ( XOSound == 2) {XMenuTitle.GetComponent<Text>().text = "SOUND FX : OFF";};XMenuLevel2 = "audio";}
 
-		if ((Xtitle == "HIGH QUALITY") | (Xtitle == "LOW QUALITY")) {XMenuTitle.GetComponent<Text>().text = "返回";XMenuLevel2 = "graphics";}
+		if ((Xtitle == "HIGH QUALITY") | (Xtitle == "LOW QUALITY")) {XMenuTitle.GetComponent<Text>().text = "B A C K";XMenuLevel2 = "graphics";}
 
 		if (Application.loadedLevelName != "XIntroScene") {
 
-			if (Xtitle == "R E S U M E") {XMenuTitle.GetComponent<Text>().text = "选项";}
-			if (Xtitle == "O P T I O N S") {XMenuTitle.GetComponent<Text>().text = " 退出 ";}
-			if (Xtitle == " Q U I T ") {XMenuTitle.GetComponent<Text>().text = "简历";}
+			if (Xtitle == "R E S U M E") {XMenuTitle.GetComponent<Text>().text = "O P T I O N S";}
+			if (Xtitle == "O P T I O N S") {XMenuTitle.GetComponent<Text>().text = " Q U I T ";}
+			if (Xtitle == " Q U I T ") {XMenuTitle.GetComponent<Text>().text = "R E S U M E";}
 		}
 		if (Application.loadedLevelName == "XIntroScene") {
 			
@@ -93,34 +93,34 @@ public class XMenuControl : MonoBehaviour {
 
 		if (Application.loadedLevelName == "XIntroScene") {
 			
-			if (Xtitle == "START NEW GAME") {XMenuTitle.GetComponent<Text>().text = " 退出 ";}
-			if (Xtitle == "O P T I O N S") {XMenuTitle.GetComponent<Text>().text = "开始新游戏";}
-			if (Xtitle == "C R E D I T S") {XMenuTitle.GetComponent<Text>().text = "选项";}
-			if (Xtitle == " Q U I T ") {XMenuTitle.GetComponent<Text>().text = "积分";}
+			if (Xtitle == "START NEW GAME") {XMenuTitle.GetComponent<Text>().text = " Q U I T ";}
+			if (Xtitle == "O P T I O N S") {XMenuTitle.GetComponent<Text>().text = "START NEW GAME";}
+			if (Xtitle == "C R E D I T S") {XMenuTitle.GetComponent<Text>().text = "O P T I O N S";}
+			if (Xtitle == " Q U I T ") {XMenuTitle.GetComponent<Text>().text = "C R E D I T S";}
 		}
 
 		if (Application.loadedLevelName != "XIntroScene") {
 
-			if (Xtitle == "R E S U M E") {XMenuTitle.GetComponent<Text>().text = " 退出 ";}
-			if (Xtitle == "O P T I O N S") {XMenuTitle.GetComponent<Text>().text = "简历";}
-			if (Xtitle == " Q U I T ") {XMenuTitle.GetComponent<Text>().text = "选项";}
+			if (Xtitle == "R E S U M E") {XMenuTitle.GetComponent<Text>().text = " Q U I T ";}
+			if (Xtitle == "O P T I O N S") {XMenuTitle.GetComponent<Text>().text = "R E S U M E";}
+			if (Xtitle == " Q U I T ") {XMenuTitle.GetComponent<Text>().text = "O P T I O N S";}
 		}
 
-		if (Xtitle == "A U D I O") {XMenuTitle.GetComponent<Text>().text = "返回";}
+		if (Xtitle == "A U D I O") {XMenuTitle.GetComponent<Text>().text = "B A C K";}
 
-		if (Xtitle == "GRAPHICS") {XMenuTitle.GetComponent<Text>().text = "音频";}
+		if (Xtitle == "GRAPHICS") {XMenuTitle.GetComponent<Text>().text = "A U D I O";}
 
 		if (Xtitle == "B A C K") {
-			if ( XMenuLevel2 == "options") {XMenuTitle.GetComponent<Text>().text = "图像";}
-			if ( XMenuLevel2 == "audio") {if ( XOSound == 1) {XMenuTitle.GetComponent<Text>().text = "声音 : ON";};if ( XOSound == 2) {XMenuTitle.GetComponent<Text>().text = "声音 : OFF";};}
-			if ( XMenuLevel2 == "graphics") {if ( XOGraphics == 1) {XMenuTitle.GetComponent<Text>().text = "高品质";};if ( XOGraphics == 2) {XMenuTitle.GetComponent<Text>().text = "低品质";};}
+			if ( XMenuLevel2 == "options") {XMenuTitle.GetComponent<Text>().text = "GRAPHICS";}
+			if ( XMenuLevel2 == "audio") {if ( XOSound == 1) {XMenuTitle.GetComponent<Text>().text = "SOUND FX : ON";};if ( XOSound == 2) {XMenuTitle.GetComponent<Text>().text = "SOUND FX : OFF";};}
+			if ( XMenuLevel2 == "graphics") {if ( XOGraphics == 1) {XMenuTitle.GetComponent<Text>().text = "HIGH QUALITY";};if ( XOGraphics == 2) {XMenuTitle.GetComponent<Text>().text = "LOW QUALITY";};}
 		}
 
-		if ((Xtitle == "MUSIC : ON") | (Xtitle == "MUSIC : OFF")) {XMenuTitle.GetComponent<Text>().text = "返回";XMenuLevel2 = "audio";}
+		if ((Xtitle == "MUSIC : ON") | (Xtitle == "MUSIC : OFF")) {XMenuTitle.GetComponent<Text>().text = "B A C K";XMenuLevel2 = "audio";}
 
-		if ((Xtitle == "SOUND FX : ON") | (Xtitle == "SOUND FX : OFF")) {if ( XOMusic == 1) {XMenuTitle.GetComponent<Text>().text = "音乐 : ON";};if ( XOMusic == 2) {XMenuTitle.GetComponent<Text>().text = "音乐 : OFF";};XMenuLevel2 = "audio";}
+		if ((Xtitle == "SOUND FX : ON") | (Xtitle == "SOUND FX : OFF")) {if ( XOMusic == 1) {XMenuTitle.GetComponent<Text>().text = "MUSIC : ON";};if ( XOMusic == 2) {XMenuTitle.GetComponent<Text>().text = "MUSIC : OFF";};XMenuLevel2 = "audio";}
 
-		if ((Xtitle == "HIGH QUALITY") | (Xtitle == "LOW QUALITY")) {XMenuTitle.GetComponent<Text>().text = "返回";XMenuLevel2 = "graphics";}
+		if ((Xtitle == "HIGH QUALITY") | (Xtitle == "LOW QUALITY")) {XMenuTitle.GetComponent<Text>().text = "B A C K";XMenuLevel2 = "graphics";}
 
 		if (Application.loadedLevelName == "XIntroScene") {
 			

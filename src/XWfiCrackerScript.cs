@@ -223,6 +223,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 		XWifi10SecInt=XWifiWidget.GetComponent<XWifiWidgetControl>().XWifi10SecLvl;
 		XWifi11SecInt=XWifiWidget.GetComponent<XWifiWidgetControl>().XWifi11SecLvl;
 		XWifi12SecInt=XWifiWidget.GetComponent<XWifiWidgetControl>().XWifi12SecLvl;
+		XWifi13SecInt=XWifiWidget.GetComponent<XWifiWidgetControl>().XWifi13SecLvl;
 		
 		// Only levels 0 to 3 rewrite a label. Any other value leaves the slot's previous label in
 		// place.

@@ -190,8 +190,8 @@ public class XWifiWidgetControl : MonoBehaviour {
 	public void XConnectToSelectedWifi () {
 		
 		XCurrentLocation = PlayerPrefs.GetString ("XCurrentLocation");
-		// Key flag name: location, then "XHasWifiKey", then the slot number. For example, "SPAIN"
-		// and slot 3 give "SPAINXHasWifiKey3". Flags are per country, so a key cracked in one
+		// Key flag name: location, then "XHasWifiKey", then the slot number. For example, "西班牙"
+		// and slot 3 give "西班牙XHasWifiKey3". Flags are per country, so a key cracked in one
 		// country does not unlock the same slot number in another.
 		string lala = XCurrentLocation + "XHasWifiKey" + XSelectedNetWork.ToString ();
 		// A missing flag reads as 0, meaning no key.
@@ -246,7 +246,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// ROMANIA WI-FI NETWORKS
 
-		if (XCurrentLocation == "ROMANIA") {
+		if (XCurrentLocation == "罗马尼亚") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "GTS_TELECOM_54";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "iNES_WIFI_23";
@@ -282,7 +282,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// SPAIN WI-FI NETWORKS
 
-		else if (XCurrentLocation == "SPAIN") {
+		else if (XCurrentLocation == "西班牙") {
 		
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "WIFI_A143";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "WLAN_6C2F";
@@ -317,7 +317,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// UNITED KINGDOM WI-FI NETWORKS
 
-		else if (XCurrentLocation == "UNITED KINGDOM") {
+		else if (XCurrentLocation == "英国") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AOL_UK_1F5B";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "BT_GROUP_5K";
@@ -352,7 +352,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// UNITED STATES OF AMERICA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "UNITED STATES OF AMERICA") {
+		else if (XCurrentLocation == "美国") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AT&T_TT0123";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "GHzNet01345";
@@ -387,7 +387,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// MEXICO WI-FI NETWORKS
 
-		else if (XCurrentLocation == "MEXICO") {
+		else if (XCurrentLocation == "墨西哥") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AVANTEL_6567";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "AXTEL_CF4F";
@@ -422,7 +422,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// BRAZIL WI-FI NETWORKS
 
-		else if (XCurrentLocation == "BRAZIL") {
+		else if (XCurrentLocation == "巴西") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AlgarNet345678";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "ClaroAmericas13b";
@@ -457,7 +457,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// CHINA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "CHINA") {
+		else if (XCurrentLocation == "中国") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "CUnicom_abb024ca";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "CTelecomG_7653vc";
@@ -492,7 +492,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// ARGENTINA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "ARGENTINA") {
+		else if (XCurrentLocation == "阿根廷") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AG-netgratis";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Arnet_WIFI6753";
@@ -527,7 +527,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// SOUTH AFRICA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "SOUTH AFRICA") {
+		else if (XCurrentLocation == "南非") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AFRIHOST_56GB";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "AlinkTeleco57";
@@ -562,7 +562,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// EGYPT WI-FI NETWORKS
 
-		else if (XCurrentLocation == "EGYPT") {
+		else if (XCurrentLocation == "埃及") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AFRIHOST_16HT";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "AlinkTeleco17";
@@ -597,7 +597,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// INDIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "INDIA") {
+		else if (XCurrentLocation == "印度") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AirtelI_W5678";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "AmazonNet-56";
@@ -632,7 +632,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// PAKISTAN WI-FI NETWORKS
 
-		else if (XCurrentLocation == "PAKISTAN") {
+		else if (XCurrentLocation == "巴基斯坦") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "NayaTel_F776";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Paknet5632";
@@ -667,7 +667,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// AUSTRALIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "AUSTRALIA") {
+		else if (XCurrentLocation == "澳大利亚") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AARNet_F5674";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Adam_46";
@@ -702,7 +702,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// SYRIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "SYRIA") {
+		else if (XCurrentLocation == "叙利亚") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AYA5546";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "e-lcom-freenet";
@@ -737,7 +737,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// RUSSIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "RUSSIA") {
+		else if (XCurrentLocation == "俄罗斯") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "2Com_net_opened";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "CISA_456";
@@ -772,7 +772,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// SAUDI ARABIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "SAUDI ARABIA") {
+		else if (XCurrentLocation == "沙特阿拉伯") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Arabcircle_56";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "CyberiaNet-56c";
@@ -807,7 +807,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// INDONESIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "INDONESIA") {
+		else if (XCurrentLocation == "印度尼西亚") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Biznet_01acvf";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "CBN-opennet"; 
@@ -842,7 +842,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// MYANMAR WI-FI NETWORKS
 
-		else if (XCurrentLocation == "MYANMAR") {
+		else if (XCurrentLocation == "缅甸") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "MyanMarNet-free";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Gov-my-sata135c";
@@ -877,7 +877,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// GREENLAND WI-FI NETWORKS
 
-		else if (XCurrentLocation == "GREENLAND") {
+		else if (XCurrentLocation == "格陵兰") {
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "SunNet_free";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "GII-wifi-4";
 			XDetectedWifiSlot3.GetComponent<Text> ().text = "GY_TTY5";
@@ -911,7 +911,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// CANADA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "CANADA") {
+		else if (XCurrentLocation == "加拿大") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Aurora_free";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Bell_5A5F";
@@ -946,7 +946,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// KAZAKHSTAN WI-FI NETWORKS
 
-		else if (XCurrentLocation == "KAZAKHSTAN") {
+		else if (XCurrentLocation == "哈萨克斯坦") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "KazanhTelecomFree";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "K1Az5cn_ac";
@@ -981,7 +981,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// COLOMBIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "COLOMBIA") {
+		else if (XCurrentLocation == "哥伦比亚") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Coldecon_gratis";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "ETB_WIFI_46c";
@@ -1016,7 +1016,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// PERU WI-FI NETWORKS
 
-		else if (XCurrentLocation == "PERU") {
+		else if (XCurrentLocation == "秘鲁") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Claro_2cf";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Movistar_a2rc6";
@@ -1051,7 +1051,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// NORWAY WI-FI NETWORKS
 
-		else if (XCurrentLocation == "NORWAY") {
+		else if (XCurrentLocation == "挪威") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "CanalDigital_a65v";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "NextGen_A565";
@@ -1086,7 +1086,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// SWEDEN WI-FI NETWORKS
 
-		else if (XCurrentLocation == "SWEDEN") {
+		else if (XCurrentLocation == "瑞典") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "ALgoNet_57FB";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "WLAN_6C2F";
@@ -1121,7 +1121,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// FINLAND WI-FI NETWORKS
 
-		else if (XCurrentLocation == "FINLAND") {
+		else if (XCurrentLocation == "芬兰") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AnviaNetFree";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Archipelago_67FC";
@@ -1156,7 +1156,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// CONGO WI-FI NETWORKS
 
-		else if (XCurrentLocation == "CONGO") {
+		else if (XCurrentLocation == "刚果") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "arfipa_teleco";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Alink53792";
@@ -1191,7 +1191,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// ALGERIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "ALGERIA") {
+		else if (XCurrentLocation == "阿尔及利亚") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Cerist_778F";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "DjeezyGSMNET";
@@ -1226,7 +1226,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// NEW ZEALAND WI-FI NETWORKS
 
-		else if (XCurrentLocation == "NEW ZEALAND") {
+		else if (XCurrentLocation == "新西兰") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "CallPlusFreeW";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Freenet_56736d";
@@ -1261,7 +1261,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// VENEZUELA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "VENEZUELA") {
+		else if (XCurrentLocation == "委内瑞拉") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Cantv_wireless";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "digitel480609";
@@ -1296,7 +1296,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// CHILE WI-FI NETWORKS
 
-		else if (XCurrentLocation == "CHILE") {
+		else if (XCurrentLocation == "智利") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Terra_56306042";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Internet_movil56";
@@ -1331,7 +1331,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// UNITED ARAB EMIRATES WI-FI NETWORKS
 
-		else if (XCurrentLocation == "UNITED ARAB EMIRATES") {
+		else if (XCurrentLocation == "阿联酋") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "DU-ITC-NET46";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Cygnus_TelecomF6";
@@ -1366,7 +1366,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// BOLIVIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "BOLIVIA") {
+		else if (XCurrentLocation == "玻利维亚") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AXS_gratuito";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "BoliviaTelAC5D";
@@ -1401,7 +1401,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// PARAGUAY WI-FI NETWORKS
 
-		else if (XCurrentLocation == "PARAGUAY") {
+		else if (XCurrentLocation == "巴拉圭") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Activenet_FB";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Cyberia_Wisp6";
@@ -1436,7 +1436,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// URUGUAY WI-FI NETWORKS
 
-		else if (XCurrentLocation == "URUGUAY") {
+		else if (XCurrentLocation == "乌拉圭") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Antel_Urguay_6";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Claro-wireless";
@@ -1471,7 +1471,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// ICELAND WI-FI NETWORKS
 
-		else if (XCurrentLocation == "ICELAND") {
+		else if (XCurrentLocation == "冰岛") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "HIVE_T6";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Netheimur_wifi";
@@ -1506,7 +1506,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// MOROCCO WI-FI NETWORKS
 
-		else if (XCurrentLocation == "MOROCCO") {
+		else if (XCurrentLocation == "摩洛哥") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Inwi_salam";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Meditel_08DF";
@@ -1541,7 +1541,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// MONGOLIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "MONGOLIA") {
+		else if (XCurrentLocation == "蒙古") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Digicom_opened";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Magicnet-dkt";
@@ -1576,7 +1576,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// JAPAN WI-FI NETWORKS
 
-		else if (XCurrentLocation == "JAPAN") {
+		else if (XCurrentLocation == "日本") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "ASAHI_ALPHA";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "AU-ONE-net56";
@@ -1611,7 +1611,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// NIGERIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "NIGERIA") {
+		else if (XCurrentLocation == "尼日利亚") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Gateway_Niger6";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Hyperia_net25";
@@ -1646,7 +1646,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// ETHIOPIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "ETHIOPIA") {
+		else if (XCurrentLocation == "埃塞俄比亚") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Eth_medicalnet6";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Hotel_lobby";
@@ -1681,7 +1681,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// TANZANIA WI-FI NETWORKS
 
-		else if (XCurrentLocation == "TANZANIA") {
+		else if (XCurrentLocation == "坦桑尼亚") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AfricaOnline7";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Airtel_TZ091";
@@ -1716,7 +1716,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// SIERRA LEONE WI-FI NETWORKS
 
-		else if (XCurrentLocation == "SIERRA LEONE") {
+		else if (XCurrentLocation == "塞拉利昂") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "iWayAfrica77";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "SLEmbassy-gov6";
@@ -1751,7 +1751,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// FRANCE WI-FI NETWORKS
 
-		else if (XCurrentLocation == "FRANCE") {
+		else if (XCurrentLocation == "法国") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AliceNETti01f";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "DartyBox-free";
@@ -1786,7 +1786,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// ITALY WI-FI NETWORKS
 
-		else if (XCurrentLocation == "ITALY") {
+		else if (XCurrentLocation == "意大利") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "BTItaliaGH7R";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "Telecom_I6RR";
@@ -1821,7 +1821,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// GREECE WI-FI NETWORKS
 
-		else if (XCurrentLocation == "GREECE") {
+		else if (XCurrentLocation == "希腊") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "AltecNET_G4T5";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "ForthNET_routed";
@@ -1856,7 +1856,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// GERMANY WI-FI NETWORKS
 
-		else if (XCurrentLocation == "GERMANY") {
+		else if (XCurrentLocation == "德国") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Arcor-77if";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "claranet_intern";
@@ -1891,7 +1891,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// UKRAINE WI-FI NETWORKS
 
-		else if (XCurrentLocation == "UKRAINE") {
+		else if (XCurrentLocation == "乌克兰") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "lifeAstelit009C";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "LuckyNetDVLS";
@@ -1926,7 +1926,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// POLAND WI-FI NETWORKS
 
-		else if (XCurrentLocation == "POLAND") {
+		else if (XCurrentLocation == "波兰") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "Emax-MTS098";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "HeadwayXP_RT6";
@@ -1961,7 +1961,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 		// TURKEY WI-FI NETWORKS
 
-		else if (XCurrentLocation == "TURKEY") {
+		else if (XCurrentLocation == "土耳其") {
 
 			XDetectedWifiSlot1.GetComponent<Text> ().text = "A-Net-opened";
 			XDetectedWifiSlot2.GetComponent<Text> ().text = "AntNet_99D2";
@@ -2096,8 +2096,8 @@ public class XWifiWidgetControl : MonoBehaviour {
 		}
 
 		XCurrentLocation = PlayerPrefs.GetString ("XCurrentLocation");
-		// Same key flag name as in XConnectToSelectedWifi. Example: "JAPAN" and slot 10 give
-		// "JAPANXHasWifiKey10".
+		// Same key flag name as in XConnectToSelectedWifi. Example: "日本" and slot 10 give
+		// "日本XHasWifiKey10".
 		string lala = XCurrentLocation + "XHasWifiKey" + XSelectedNetWork.ToString ();
 		int trala = PlayerPrefs.GetInt (lala);
 		Debug.Log ("key for " + lala + " indicates " + trala.ToString ());
