@@ -196,6 +196,7 @@ Canvas
    XHardWareTipText
    XHardWareFundsText
   XHardWareRepo -
+   XHardWareRepoTitle
    XHardWareRepoFundsText
    XHardWareRepoShortText
    XHardWareRepoLongText
