@@ -109,6 +109,7 @@ public class XConfigWidgetControl : MonoBehaviour
 
 	public void XChangeWallpapersButton()
 	{
+		XTempWallpaper = XSelectedWallpaper;
 		XMainPanel.SetActive (false);
 		XChangeWallpapersPanel.SetActive(true);
 		XWidgetTitleText.GetComponent<Text>().text = "CHANGE WALLPAPER" ;
