@@ -208,7 +208,7 @@ Canvas
   XLink2 -
   XLink3 -
  XHardWareExplorer :XHardWareExplorerControl =XHardWareExplorerWindow -
- XWifiCracker1.0 :XWfiCrackerScript =XWifiCrackerWindow -
+ XWifiCracker1.0 :XWfiCrackerScript =XWifiCrackerWindow =XWifiCracker1 -
   XCrackerMainPanel
    XStep1Text
    XCrackBar -
