@@ -47,9 +47,22 @@ namespace Host
 		{
 			var words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
 			if (words.Length == 0) return true;
+			try
+			{
+				Run(words, line);
+			}
+			catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException || e is ArgumentException)
+			{
+				Console.WriteLine("bad argument: " + line.Trim());
+			}
+			return words[0] != "quit" && !Engine.QuitRequested;
+		}
+
+		static void Run(string[] words, string line)
+		{
 			switch (words[0])
 			{
-			case "quit": return false;
+			case "quit": break;
 			case "click" when words.Length >= 3: Click(words[1], words[2], words.Length > 3 ? string.Join(" ", words.Skip(3)) : null); break;
 			case "frames" when words.Length >= 2: Frames(int.Parse(words[1]), words.Length > 2 ? float.Parse(words[2], CultureInfo.InvariantCulture) : FrameSeconds); break;
 			case "touch" when words.Length == 3: Touch(words[1], words[2]); break;
@@ -58,7 +71,6 @@ namespace Host
 			case "show": Show(); break;
 			default: Console.WriteLine("unknown command: " + line.Trim()); break;
 			}
-			return !Engine.QuitRequested;
 		}
 
 		/// <summary>What a button's On Click does: a public method of one of the target's scripts, or
