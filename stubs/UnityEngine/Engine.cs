@@ -107,7 +107,7 @@ namespace UnityEngine
 			{
 				pending = false;
 				foreach (var m in Live())
-					if (!m.started) { m.started = true; pending = true; Send(m, "Start"); }
+					if (m.live && !m.started) { m.started = true; pending = true; Send(m, "Start"); }
 			}
 			foreach (var m in Live())
 				if (m.live && m.started) Send(m, "Update");
