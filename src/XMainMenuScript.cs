@@ -258,9 +258,9 @@ public class XMainMenuScript : MonoBehaviour {
 		if (XSkipThankYouPanel == string.Empty)
 		{
 			XThankYouPanel.SetActive(true);
-			// Writing the skip key here means this check passes at most once per set of stored
-			// preferences.
-			ThankYouContinueDontShowAgain();
+			// Writing the skip key here means the panel shows at most once per set of stored
+			// preferences; it stays until one of its buttons closes it.
+			PlayerPrefs.SetString("XSkipThankYouPanel", "XSkipIt");
 		}
 	}
 	

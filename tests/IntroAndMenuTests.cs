@@ -219,6 +219,10 @@ namespace Tests
 			Load("Hackintosh");
 			Click("XMainMenu", "XThankYouPopUp");
 			Assert.Equal("XSkipIt", PlayerPrefs.GetString("XSkipThankYouPanel"));
+			Assert.True(Active("XThankYouPanel"));
+			Click("XMainMenu", "ThankYouContinue");
+			Assert.False(Active("XThankYouPanel"));
+			Click("XMainMenu", "XThankYouPopUp");
 			Assert.False(Active("XThankYouPanel"));
 
 			Click("XMainMenu", "XOverWriteGame");
