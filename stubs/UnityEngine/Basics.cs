@@ -1,9 +1,12 @@
-// Stand-in for the Unity engine: not Unity. Values, settings, time, input, the save (PlayerPrefs),
-// the application and the sound, animation and physics components, with only the members the
-// game's scripts call. No rendering, physics or input device.
+// Stand-in for the Unity engine: not Unity. Values, settings, time, input, the save (PlayerPrefs:
+// in memory; the start loads it from a file and saves it back, so it lasts between runs), the
+// application and the sound, animation and physics components, with only the members the game's
+// scripts call. No rendering, physics or input device.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
+using System.Text.Json;
 
 namespace UnityEngine
 {
@@ -92,6 +95,37 @@ namespace UnityEngine
 		public static void SetFloat(string key, float value) { values[key] = value; }
 		public static void SetString(string key, string value) { values[key] = value; }
 		public static void DeleteAll() { values.Clear(); }
+
+		/// <summary>Reads the values the start saved to path, each key with its type; none when the
+		/// file is not there.</summary>
+		public static void Load(string path)
+		{
+			if (!File.Exists(path)) return;
+			var saved = JsonSerializer.Deserialize<Saved>(File.ReadAllText(path));
+			foreach (var kv in saved.Ints) values[kv.Key] = kv.Value;
+			foreach (var kv in saved.Floats) values[kv.Key] = kv.Value;
+			foreach (var kv in saved.Strings) values[kv.Key] = kv.Value;
+		}
+
+		public static void Save(string path)
+		{
+			var saved = new Saved();
+			foreach (var kv in values)
+			{
+				if (kv.Value is int i) saved.Ints[kv.Key] = i;
+				else if (kv.Value is float f) saved.Floats[kv.Key] = f;
+				else saved.Strings[kv.Key] = (string)kv.Value;
+			}
+			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
+			File.WriteAllText(path, JsonSerializer.Serialize(saved));
+		}
+
+		class Saved
+		{
+			public Dictionary<string, int> Ints { get; set; } = new Dictionary<string, int>();
+			public Dictionary<string, float> Floats { get; set; } = new Dictionary<string, float>();
+			public Dictionary<string, string> Strings { get; set; } = new Dictionary<string, string>();
+		}
 	}
 
 	public enum SystemLanguage
