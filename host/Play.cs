@@ -133,6 +133,8 @@ namespace Host
 			var go = t.gameObject;
 			if (!go.activeSelf) return;
 			var line = new string(' ', depth * 2) + go.name;
+			var position = t.position;
+			if (position.x != 0f || position.y != 0f || position.z != 0f) line += "  " + position;
 			foreach (var c in go.components)
 			{
 				if (c is Text text && text.text != "") line += "  \"" + text.text.Replace("\n", "\\n") + "\"";

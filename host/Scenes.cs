@@ -129,7 +129,7 @@ Canvas
    XInGameMainPanel -
    XInGameLocationInfoPanel -
    XInGameChangeCountryPanel -
-    XListDepartureToDestinationText
+   XListDepartureToDestinationText
    XInGameChangeCountryMapPanel -
    XInGameChangeCountryListPanel -
   XInGameMapMode2 -

@@ -72,6 +72,7 @@ namespace Tests
 			Click("XMapController", "XLocationButton39Pressed");
 			Click("XMapController", "XUpdateListView");
 			Assert.Equal("从\n- 罗马尼亚- \n航班起飞到\n -日本 -\n花费\n- 300 $ -", Text("XListDepartureToDestinationText"));
+			Assert.True(Active("XListDepartureToDestinationText"));
 			Click("XMapController", "XFlyNowButton");
 			Assert.Equal("日本", PlayerPrefs.GetString("XCurrentLocation"));
 			Assert.Equal("XHackOS", Scene);
