@@ -91,8 +91,7 @@ namespace UnityEngine
 			}
 			catch (TargetInvocationException e)
 			{
-				Errors.Add(e.InnerException);
-				Console.WriteLine(e.InnerException.GetType().Name + ": " + e.InnerException.Message + " (" + target.GetType().Name + "." + message + ")");
+				Log(e.InnerException, " (" + target.GetType().Name + "." + message + ")");
 			}
 			return true;
 		}
@@ -150,11 +149,18 @@ namespace UnityEngine
 			return list;
 		}
 
+		/// <summary>A script's exception: Unity logs it and goes on.</summary>
+		static void Log(Exception e, string where)
+		{
+			Errors.Add(e);
+			Console.WriteLine(e.GetType().Name + ": " + e.Message + where);
+		}
+
 		internal static bool Advance(Coroutine c)
 		{
 			bool more;
 			try { more = c.routine.MoveNext(); }
-			catch (Exception e) { Errors.Add(e); Console.WriteLine(e.GetType().Name + ": " + e.Message); return false; }
+			catch (Exception e) { Log(e, ""); return false; }
 			if (more && c.routine.Current is WaitForSeconds w) c.wait = w.seconds;
 			return more;
 		}
