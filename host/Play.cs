@@ -122,7 +122,8 @@ namespace Host
 			Engine.Step(FrameSeconds);
 		}
 
-		/// <summary>Every active object, indented by depth, with its text.</summary>
+		/// <summary>Every active object, indented by depth, with its position where that is not
+		/// zero and its text.</summary>
 		public static void Show()
 		{
 			foreach (var root in Engine.roots) Show(root, 0);

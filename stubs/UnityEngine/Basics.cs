@@ -82,8 +82,8 @@ namespace UnityEngine
 		}
 	}
 
-	/// <summary>The save, in memory for the life of the process. One typed value a key: a read with
-	/// another type gives that type's default, as in Unity.</summary>
+	/// <summary>The save, in memory; the start loads it from a file and saves it back. One typed value
+	/// a key: a read with another type gives that type's default, as in Unity.</summary>
 	public static class PlayerPrefs
 	{
 		static readonly Dictionary<string, object> values = new Dictionary<string, object>();
@@ -116,7 +116,7 @@ namespace UnityEngine
 				else if (kv.Value is float f) saved.Floats[kv.Key] = f;
 				else saved.Strings[kv.Key] = (string)kv.Value;
 			}
-			Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(path)));
+			Directory.CreateDirectory(Path.GetDirectoryName(path));
 			File.WriteAllText(path, JsonSerializer.Serialize(saved));
 		}
 
