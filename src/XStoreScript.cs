@@ -95,8 +95,7 @@ public class XStoreScript : MonoBehaviour
 
     public void XItemXWifiCracker2()
     {
-        // The buy path for item 2 charges 200 and checks 50 GB, so changing the price here does
-        // not change what is charged.
+        // The buy path for item 2 charges this price and checks this size: 300 and 100 GB.
         XSelectedSoftWareItem = 2;
         XSoftWareRepoShortText.GetComponent<Text>().text = "X WIFI破解2.0";
         XSoftWareRepoLongText.GetComponent<Text>().text = "价格:300美元-更大是更好的\n大小:100 GB\nX WIFI CRACKER 2.0 -用于XPA和XPA2加密WIFI密钥!";
@@ -276,20 +275,20 @@ public class XStoreScript : MonoBehaviour
                         break;
 
                     case 2:
-                        // The price check and the deduction both use 200, and the disk check uses
-                        // 50.
-                        if (XPlayerCash >= 200f)
+                        // The price check and the deduction both use the listed 300, and the disk
+                        // check the listed 100 GB.
+                        if (XPlayerCash >= 300f)
                         {
                             if (XPlayerHasXWifiCracker2 == 0)
                             {
-                                if (XFreeDiskSpace >= 50)
+                                if (XFreeDiskSpace >= 100)
                                 {
                                     XPlayerHasXWifiCracker2 = 1;
-                                    XPlayerCash = XPlayerCash - 200f;
+                                    XPlayerCash = XPlayerCash - 300f;
                                     PlayerPrefs.SetInt("XPlayerHasXWifiCracker2", 1);
                                     PlayerPrefs.SetFloat("XPlayerCash", XPlayerCash);
                                     XUpdateSoftWareRepoFunds();
-                                    XFreeDiskSpace = XFreeDiskSpace - 50;
+                                    XFreeDiskSpace = XFreeDiskSpace - 100;
                                     PlayerPrefs.SetInt("XFreeDiskSpace", XFreeDiskSpace);
                                     XDeskTopMessageBox.SetActive(true);
                                     XDeskTopMessageBox.GetComponent<XDeskTopMessageControl>().XDeskTopMessageTitle.GetComponent<Text>().text = "物品购买!";
