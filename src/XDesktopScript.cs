@@ -101,7 +101,9 @@ public class XDesktopScript : MonoBehaviour
 		XAnonHQOnOff = false;
 		XStoreHolder.SetActive (false);
 		XWebBrowserPanel.SetActive (false);
+		XWebBrowserOnOff = false;
 		XGamez.SetActive (false);
+		XGamezOnOff = false;
 		XMediaPlayerPanel.SetActive (XMplayerOnOff);
 	}
 
@@ -124,7 +126,9 @@ public class XDesktopScript : MonoBehaviour
 		XAnonHQOnOff = false;
 		XStoreHolder.SetActive (false);
 		XMediaPlayerPanel.SetActive (false);
+		XMplayerOnOff = false;
 		XGamez.SetActive (false);
+		XGamezOnOff = false;
 		XWebBrowserPanel.SetActive (XWebBrowserOnOff);
 	}
 
