@@ -141,6 +141,11 @@ public class XWfiCrackerScript : MonoBehaviour {
 	int XWifi13SecInt;
 
 	public int XSelectedWifi=1;
+	/// <summary>
+	/// The slot chosen in XSelectThisNetwork; the cracked key is saved under it, whatever slot the
+	/// selector shows by then.
+	/// </summary>
+	int XTargetedWifi=1;
 	public int XSelectedAntenna=1;
 	public GameObject WifiStrengthText;
 	public GameObject SelectedWifiText;
@@ -453,6 +458,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi1;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -469,6 +475,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi2;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -485,6 +492,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi3;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -501,6 +509,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi4;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -517,6 +526,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi5;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -533,6 +543,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi6;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -549,6 +560,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi7;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -565,6 +577,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi8;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -581,6 +594,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi9;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -597,6 +611,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi10;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -613,6 +628,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi11;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -629,6 +645,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi12;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -645,6 +662,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XCrackerSelectNetworkPanel.SetActive(false);
 				XSelectedWifiText.GetComponent<Text>().text=XWifi13;
 				XCrackingState=1;
+				XTargetedWifi=XSelectedWifi;
 				XMonitorButton.GetComponent<Button>().interactable=true;
 				XUpdateWifiCracker();
 			}
@@ -960,16 +978,15 @@ public class XWfiCrackerScript : MonoBehaviour {
 
 				//=============== for when hacking an already cracked network
 				XCurrentLocation=PlayerPrefs.GetString("XCurrentLocation");
-				XTempHasKey=XCurrentLocation+"XHasWifiKey"+XSelectedWifi.ToString();
+				XTempHasKey=XCurrentLocation+"XHasWifiKey"+XTargetedWifi.ToString();
 				XHasThisKey=PlayerPrefs.GetInt(XTempHasKey);
 				Debug.Log("key for "+XTempHasKey+" indicates "+XHasThisKey.ToString());
-				// The key is stored under the slot index still in XSelectedWifi, so it belongs to
-				// the network that was chosen for this run. The read-back below only logs the
-				// stored value.
+				// The key is stored under the slot chosen for this run, even when the selector was
+				// moved meanwhile. The read-back below only logs the stored value.
 				PlayerPrefs.SetInt(XTempHasKey,1);
 
 
-				XTempHasKey=XCurrentLocation+"XHasWifiKey"+XSelectedWifi.ToString();
+				XTempHasKey=XCurrentLocation+"XHasWifiKey"+XTargetedWifi.ToString();
 				XHasThisKey=PlayerPrefs.GetInt(XTempHasKey);
 				Debug.Log("set key for "+XTempHasKey+" indicates "+XHasThisKey.ToString());
 				//====================
