@@ -162,7 +162,8 @@ public class XMapController : MonoBehaviour
   public void XFlyNowButton()
   {
     // XTempDestination is set by the most recent XLocationButtonNPressed call. Pressing this
-    // button without selecting a destination first saves whatever value the field currently holds.
+    // button without selecting a destination first does nothing.
+    if (string.IsNullOrEmpty(XTempDestination)) return;
     PlayerPrefs.SetString("XCurrentLocation", XTempDestination);
 
     // XHackOS is the same scene XAreYouSureNextButton loads. Only XCurrentLocation is updated
