@@ -98,6 +98,7 @@ public class XIntroMechanism : MonoBehaviour
 				XOptionsLanguage == "Danish" ||
 				XOptionsLanguage == "Dutch" ||
 				XOptionsLanguage == "French" ||
+				XOptionsLanguage == "Italian" ||
 				XOptionsLanguage == "Portuguese" ||
 				XOptionsLanguage == "Arabic" ||
 				XOptionsLanguage == "Bulgarian" )
@@ -131,13 +132,14 @@ public class XIntroMechanism : MonoBehaviour
 			if ( XOptionsLanguage != "" )
 			{
 				XOKContinue();
+				return;
 
 
 			}
 		}
 
-				// Runs on both branches, so on first run the panel is filled twice; harmless since
-				// both calls read the same saved value.
+				// Runs on first run, so the panel is filled twice, and for a player with no saved
+				// language; harmless since both calls read the same saved value.
 				XUpdateLanguagePanel();
 
 	} 

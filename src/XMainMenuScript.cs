@@ -767,7 +767,7 @@ public class XMainMenuScript : MonoBehaviour {
 				{
 					GameObject.Find("XLNotConnectedToServerIndicatorText").GetComponent<Text>().text = "НЕ ПОДКЛЮЧЕН К СЕРВЕРУ !!!";
 					GameObject.Find("XPlayOfflineButtonText").GetComponent<Text>().text = "ОФЛАЙН-ИГРА";
-					GameObject.Find("XLogInButtonText").GetComponent<Text>().text = "ВЫЙТИ";
+					GameObject.Find("XLogInButtonText").GetComponent<Text>().text = "ВОЙТИ";
 				}
 				else if (XOptionsLanguage == "German")
 				{

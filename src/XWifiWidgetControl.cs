@@ -2108,7 +2108,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 		switch (XSelectedNetWork) {
 		case 1:
 			// This switch sets the label and the slot colour: green for open, yellow for WEP, red
-			// for higher levels. In this slot, level 2 is shown yellow.
+			// for higher levels.
 			switch (XWifi1SecLvl) {
 			case 0:
 				XTempSecLevel = "NONE";   
@@ -2120,7 +2120,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				break;
 			case 2:	
 				XTempSecLevel = "WPA (NORMAL)";
-				XDetectedWifiSlot1.GetComponentInChildren<Text> ().color = Color.yellow;
+				XDetectedWifiSlot1.GetComponentInChildren<Text> ().color = Color.red;
 				break;
 			case 3:				
 				XTempSecLevel = "WPA2 (HIGH)";
@@ -2157,7 +2157,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 
 			break;
 		case 2:
-			// Same pattern as slot 1, but level 2 is shown red here and in the slots below.
+			// Same pattern as slot 1.
 			switch (XWifi2SecLvl) {
 			case 0:
 				XTempSecLevel = "NONE";   
