@@ -12,7 +12,7 @@ namespace Host
 	{
 		/// <summary>The save, as Unity keeps PlayerPrefs between runs.</summary>
 		public static readonly string SavePath = Path.Combine(
-			Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "HackersDesktop", "PlayerPrefs.json");
+			Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData, Environment.SpecialFolderOption.Create), "HackersDesktop", "PlayerPrefs.json");
 
 		public static void Main(string[] args)
 		{
