@@ -54,6 +54,10 @@ namespace Tests
 			Click("XDeskTop", "XWebBrowserButton");
 			Assert.True(Active("XWebBrowserPanel"));
 			Assert.False(Active("XMediaPlayerPanel"));
+			Click("XDeskTop", "XMediaPlayerButton");
+			Assert.True(Active("XMediaPlayerPanel"));
+			Click("XDeskTop", "XWebBrowserButton");
+			Assert.True(Active("XWebBrowserPanel"));
 			Click("XDeskTop", "XAnonHQButton");
 			Assert.True(Active("ANONHQ"));
 			Assert.False(Active("XWebBrowserPanel"));

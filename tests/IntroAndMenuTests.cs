@@ -36,9 +36,6 @@ namespace Tests
 			Load("XIntroScene");
 			Assert.Equal("Hackintosh", Scene);
 			Assert.Equal("ABSPIELEN", Text("XPlayButtonText"));
-			// Start fills the language panel once more after continue has hidden it, and Unity logs
-			// the failed lookups; the main menu loads all the same.
-			Engine.Errors.Clear();
 		}
 
 		[Fact]

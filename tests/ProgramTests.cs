@@ -85,9 +85,13 @@ namespace Tests
 			Frames(11, 1f);
 			Assert.True(Script<Button>("XCrackButton").interactable);
 			Click("XWifiCracker1.0", "XCrack");
+			Click("XWifiCracker1.0", "XSelectNetWork");
+			Click("XWifiCracker1.0", "XWifiSelectorRight");
+			Click("XWifiCracker1.0", "XWifiSelectorBack");
 			Frames(51, 1f);
 			Assert.Equal("密码正确!", Text("XStep1Text"));
 			Assert.Equal(1, PlayerPrefs.GetInt("罗马尼亚XHasWifiKey1"));
+			Assert.Equal(0, PlayerPrefs.GetInt("罗马尼亚XHasWifiKey2"));
 			Assert.Equal(100f, PlayerPrefs.GetFloat("XPlayerCash"));
 			Assert.Equal(3, PlayerPrefs.GetInt("XTotalMail"));
 			Assert.Equal(1, PlayerPrefs.GetInt("XMission1Completed"));
@@ -217,6 +221,10 @@ namespace Tests
 			BuySoftware("XNetworkingSoftWare", "XItemXNetAnalyser");
 			Assert.Equal(1, PlayerPrefs.GetInt("XPlayerHasXNetAnalyzer"));
 			Assert.Equal(350, PlayerPrefs.GetInt("XFreeDiskSpace"));
+			BuySoftware("XWifiSoftware", "XItemXWifiCracker2");
+			Assert.Equal(1, PlayerPrefs.GetInt("XPlayerHasXWifiCracker2"));
+			Assert.Equal(250, PlayerPrefs.GetInt("XFreeDiskSpace"));
+			Assert.Equal(400f, PlayerPrefs.GetFloat("XPlayerCash"));
 		}
 
 		[Fact]

@@ -69,6 +69,9 @@ namespace Tests
 			Click("XMapController", "XBackToChangeCountryPanel");
 			Click("XMapController", "XChangeCountryListButton");
 			Assert.True(Active("XInGameChangeCountryListPanel"));
+			Click("XMapController", "XFlyNowButton");
+			Assert.Equal("罗马尼亚", PlayerPrefs.GetString("XCurrentLocation"));
+			Assert.Equal(Map, Scene);
 			Click("XMapController", "XLocationButton39Pressed");
 			Click("XMapController", "XUpdateListView");
 			Assert.Equal("从\n- 罗马尼亚- \n航班起飞到\n -日本 -\n花费\n- 300 $ -", Text("XListDepartureToDestinationText"));
