@@ -94,7 +94,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 	string XWifi12Strength="极差的";
 	string XWifi13Strength="极差的";
 	
-	string XAStrength="距离: 平均\n 100米";
+	string XA1Strength="距离: 平均\n 100米";
 	string XA2Strength="距离: 良好\n 256 米";
 	string XA3Strength="距离:非常好 \n 500 米";
 	string XA4Strength="距离: 非常好\n 1 千米";
@@ -1221,7 +1221,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 		{
 		case 1:
 		{
-			AStrengthText.GetComponent<Text>().text=XAStrength;
+			AStrengthText.GetComponent<Text>().text=XA1Strength;
 			SelectedAText.GetComponent<Text>().text=XA1;
 			ASecurityLevelText.GetComponent<Text>().text=XA1Sec;
 			break;

@@ -193,10 +193,10 @@ public class XWifiWidgetControl : MonoBehaviour {
 		// Key flag name: location, then "XHasWifiKey", then the slot number. For example, "西班牙"
 		// and slot 3 give "西班牙XHasWifiKey3". Flags are per country, so a key cracked in one
 		// country does not unlock the same slot number in another.
-		string lala = XCurrentLocation + "XHasWifiKey" + XSelectedNetWork.ToString ();
+		string XTempHasKey = XCurrentLocation + "XHasWifiKey" + XSelectedNetWork.ToString ();
 		// A missing flag reads as 0, meaning no key.
-		int trala = PlayerPrefs.GetInt (lala);
-		Debug.Log ("key for " + lala + " indicates " + trala.ToString ());
+		int XHasThisKey = PlayerPrefs.GetInt (XTempHasKey);
+		Debug.Log ("key for " + XTempHasKey + " indicates " + XHasThisKey.ToString ());
 
 		// "DISCONNECT" is only shown when the selected slot is the connected one. Clearing the
 		// stored value to 0 marks the player as disconnected from every network.
@@ -212,7 +212,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 		else if (XWirelessConnectButtonText.GetComponent<Text> ().text == "CONNECT") {
 			// Connecting needs a cracked key (the flag is 1) or an open network. XTempSecLevel is
 			// "NONE" only for level 0.
-			if (trala == 1 || XTempSecLevel == "NONE") {
+			if (XHasThisKey == 1 || XTempSecLevel == "NONE") {
 				XisConnectedTo = XSelectedNetWork;
 				// Saved at once so the connection survives the widget being disabled or the game
 				// restarting.
@@ -222,7 +222,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 			}
 
 			// A flag value other than 0 or 1 passes neither check, and then nothing happens.
-			if ((trala == 0 && XTempSecLevel != "NONE")) {
+			if ((XHasThisKey == 0 && XTempSecLevel != "NONE")) {
 				XWirelessMainPanel.SetActive (false);
 				XWirelessCannotConnectPanel.SetActive (true);
 			}
@@ -2098,9 +2098,9 @@ public class XWifiWidgetControl : MonoBehaviour {
 		XCurrentLocation = PlayerPrefs.GetString ("XCurrentLocation");
 		// Same key flag name as in XConnectToSelectedWifi. Example: "日本" and slot 10 give
 		// "日本XHasWifiKey10".
-		string lala = XCurrentLocation + "XHasWifiKey" + XSelectedNetWork.ToString ();
-		int trala = PlayerPrefs.GetInt (lala);
-		Debug.Log ("key for " + lala + " indicates " + trala.ToString ());
+		string XTempHasKey = XCurrentLocation + "XHasWifiKey" + XSelectedNetWork.ToString ();
+		int XHasThisKey = PlayerPrefs.GetInt (XTempHasKey);
+		Debug.Log ("key for " + XTempHasKey + " indicates " + XHasThisKey.ToString ());
 
 		// "-" stays as the label when the level is 9 or any other value with no case. That value
 		// is not "NONE", so connecting such a slot needs a key flag.
@@ -2145,7 +2145,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 			}
 			// A cracked key turns the row green whatever its level. It runs after the level switch
 			// so the green wins. Flag values other than 0 or 1 leave the key text unchanged.
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
@@ -2190,7 +2190,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				+ " - CONNECTED"
 				+ "\nSECURITY : " + XTempSecLevel;
 			}
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
@@ -2233,7 +2233,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				+ " - CONNECTED"
 				+ "\nSECURITY : " + XTempSecLevel;
 			}
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
@@ -2277,7 +2277,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				+ " - CONNECTED"
 				+ "\nSECURITY : " + XTempSecLevel;
 			}
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
@@ -2320,7 +2320,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				+ " - CONNECTED"
 				+ "\nSECURITY : " + XTempSecLevel;
 			}
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
@@ -2363,7 +2363,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				+ " - CONNECTED"
 				+ "\nSECURITY : " + XTempSecLevel;
 			}
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
@@ -2406,7 +2406,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				+ " - CONNECTED"
 				+ "\nSECURITY : " + XTempSecLevel;
 			}
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
@@ -2449,7 +2449,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				+ " - CONNECTED"
 				+ "\nSECURITY : " + XTempSecLevel;
 			}
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
@@ -2492,7 +2492,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				+ " - CONNECTED"
 				+ "\nSECURITY : " + XTempSecLevel;
 			}
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
@@ -2535,7 +2535,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				+ " - CONNECTED"
 				+ "\nSECURITY : " + XTempSecLevel;
 			}
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
@@ -2578,7 +2578,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				+ " - CONNECTED"
 				+ "\nSECURITY : " + XTempSecLevel;
 			}
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
@@ -2621,7 +2621,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				+ " - CONNECTED"
 				+ "\nSECURITY : " + XTempSecLevel;
 			}
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
@@ -2664,7 +2664,7 @@ public class XWifiWidgetControl : MonoBehaviour {
 				+ " - CONNECTED"
 				+ "\nSECURITY : " + XTempSecLevel;
 			}
-			switch (trala) {
+			switch (XHasThisKey) {
 			case 0:
 				XKeyInfoText.GetComponent<Text> ().text = "SECURITY :\n" + XTempSecLevel;
 				break;
